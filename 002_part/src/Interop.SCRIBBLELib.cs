@@ -7,6 +7,570 @@ namespace SCRIBBLELib {
     [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.GuidAttribute("C9460281-3EED-11D0-A647-00A0C91EF7B9")]
     public interface _DImageViewer {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        string FileName {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        double ViewSize {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        short View {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        bool Border {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        bool HighQuality {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        bool OutputGrayScale {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        short FileWidth {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        short FileHeight {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        string CursorFileName {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        bool ShowCustomCursor {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        short JPEGQuality {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        string LicenseKey {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        TIF_COMPRESSION TIFCompression {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        string PDFCreator {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        string PDFAuthor {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        string PDFProducer {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        string PDFTitle {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        string PDFSubject {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        string PDFKeyword {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        bool ShowText {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint TextColor {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        string TextFontName {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        short TextFontSize {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        short TextFontStyle {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        short TextStyle {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        bool IsUseExif {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        short PrintColCount {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        short PrintEndPage {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        short PrintHorzAlign {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        short PrintMarginX {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
+        short PrintMarginY {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        bool PrintOutline {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        short PrintRowCount {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
+        short PrintSpaceX {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(35)]
+        short PrintSpaceY {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(36)]
+        short PrintStartPage {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(37)]
+        bool PrintStretch {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(38)]
+        short PrintVertAlign {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(39)]
+        bool ShowImage {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(40)]
+        short TextAlphaValue {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(41)]
+        MOUSE_TRACKMODE MouseTrackMode {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(42)]
+        string GrabScrollCursorFileName {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(43)]
+        short Xdpi {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(44)]
+        short Ydpi {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(45)]
+        short PrintSetQuality {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(46)]
+        short PrintSetColor {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(47)]
+        short PrintSetOrientation {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(48)]
+        short PrintSetPaperSize {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(49)]
+        int PrintSetCustomPaperWidth {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(50)]
+        int PrintSetCustomPaperHeight {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(51)]
+        int PrintSetCopies {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(52)]
+        short PrintSetPaperSource {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(53)]
+        short PrintSetDuplex {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(54)]
+        string PrintSetDocumentName {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(55)]
+        short GIFMaxColor {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(56)]
+        short GIFQuantizer {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(57)]
+        bool GIFErrorDiffusion {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(58)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint GIFTranColor {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(59)]
+        string OCRCharFilter {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(60)]
+        short OCRRecognizeMode {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(61)]
+        string PDFCreatedDate {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(62)]
+        bool PDFIsEncrypted {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(63)]
+        string PDFModifiedDate {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(64)]
+        double PDFVersion {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(65)]
+        string PDFOwnerPassword {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(66)]
+        string PDFUserPassword {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(67)]
+        short PDFRenderDPIX {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(68)]
+        short PDFRenderDPIY {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(69)]
+        bool EnableDropFile {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(70)]
+        short PDFJPEGQuality {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(71)]
+        bool PDFUseJPEGCompression {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(72)]
+        bool RefreshAfterLoadImage {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(73)]
+        bool PDFUseAdvancedViewer {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(74)]
+        string PDFPaperSize {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(75)]
+        bool BarCodeReadScanWithoutRotation {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(76)]
+        bool BarCodeReadScan45CouterRotation {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(77)]
+        bool BarCodeReadScan45Rotation {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(78)]
+        bool BarCodeReadScan90Rotation {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(79)]
+        bool BarCodeReadScanMultiple {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(80)]
+        double BarCodeReadCustomRotation {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(81)]
+        bool BarCodeReadScanAccuracy {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(82)]
+        bool IsSaveMultiPage {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(83)]
+        bool PrintUseDefaultPreference {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(84)]
+        double PrintSetScale {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(85)]
+        short OCRPageSegmentMode {
+            get;
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(86)]
+        string OCR2SearchablePDFFontFile {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(87)]
+        string OCR2SearchablePDFFontName {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(88)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Rotate90();
@@ -1089,5 +1653,96 @@ namespace SCRIBBLELib {
         [System.Runtime.InteropServices.DispIdAttribute(354)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool PDFExportText([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strOutputFile, short iPage, short iOutputType);
+    }
+    
+    public enum TIF_COMPRESSION {
+    }
+    
+    public enum MOUSE_TRACKMODE {
+    }
+    
+    public enum ROTATE_TYPE {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.GuidAttribute("C9460282-3EED-11D0-A647-00A0C91EF7B9")]
+    public interface _DImageViewerEvents {
+        [System.Runtime.InteropServices.DispIdAttribute(-600)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Click();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-601)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void DblClick();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-606)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void MouseMove(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-605)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void MouseDown(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-607)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void MouseUp(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-602)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void KeyDown(ref short KeyCode, short Shift);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-604)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void KeyUp(ref short KeyCode, short Shift);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-603)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void KeyPress(ref short KeyAscii);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SelectionRectDrawn(int iLeft, int iTop, int iWidth, int iHeight);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OCRRecognized(bool bSuccess);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void DICOMPlaying(short iFrameIndex);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OCRPDFA(short iProgress);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void LoadImageFromURLCompleted();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OCRPDFATextFile(short iProgress);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OCRPDAFileCompleted(bool bSuccess);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void OnMouseWheel(bool bControlDown, bool bLButtonDown, bool bMButtonDown, bool mRButtonDown, bool mShitfDown, short iDelta, short iX, short iY);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void MMouseButtonDblClk();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void MMouseButtonDown();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void MMouseButtonUp();
     }
 }

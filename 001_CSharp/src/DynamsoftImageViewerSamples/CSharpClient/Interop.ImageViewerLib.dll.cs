@@ -691,5 +691,33 @@ namespace ImageViewerLib {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [PreserveSigAttribute()]
         public virtual extern void Twirl(int iDegress);
+        
+        public virtual extern event _DImageViewerEvents_ClickEventHandler Click;
+        
+        public virtual extern event _DImageViewerEvents_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event _DImageViewerEvents_MouseMoveEventHandler MouseMove;
+        
+        public virtual extern event _DImageViewerEvents_DblClickEventHandler DblClick;
+        
+        public virtual extern event _DImageViewerEvents_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event _DImageViewerEvents_KeyDownEventHandler KeyDown;
+        
+        public virtual extern event _DImageViewerEvents_KeyPressEventHandler KeyPress;
+        
+        public virtual extern event _DImageViewerEvents_KeyUpEventHandler KeyUp;
+        
+        public virtual extern event _DImageViewerEvents_LoadImageFromURLCompletedEventHandler LoadImageFromURLCompleted;
+        
+        public virtual extern event _DImageViewerEvents_SelectionRectDrawnEventHandler SelectionRectDrawn;
+        
+        public virtual extern event _DImageViewerEvents_OnMouseWheelEventHandler OnMouseWheel;
+        
+        public virtual extern event _DImageViewerEvents_MMouseButtonDblClkEventHandler MMouseButtonDblClk;
+        
+        public virtual extern event _DImageViewerEvents_MMouseButtonDownEventHandler MMouseButtonDown;
+        
+        public virtual extern event _DImageViewerEvents_MMouseButtonUpEventHandler MMouseButtonUp;
     }
 }

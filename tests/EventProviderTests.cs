@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using ImageViewerLib;
 using Xunit;
 
@@ -23,7 +22,7 @@ public class EventProviderTests
 
         Assert.Equal(new[] { typeof(_DImageViewerEvents).GUID }, control.AskedFor);
         Assert.Equal(3, control.Sinks.Count);
-        foreach (_DImageViewerEvents sink in control.Sinks.Values.ToList()) sink.SelectionRectDrawn(1, 2, 3, 4);
+        foreach (_DImageViewerEvents sink in control.Sinks.Values) sink.SelectionRectDrawn(1, 2, 3, 4);
         Assert.Equal(new[] { new[] { 1, 2, 3, 4 } }, first);
         Assert.Equal(new[] { new[] { 1, 2, 3, 4 } }, second);
         short keyAscii = 65;

@@ -198,6 +198,7 @@ namespace AxSCRIBBLELib
         }
     }
 
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AxImageViewerEventMulticaster : SCRIBBLELib._DImageViewerEvents
     {
         private AxImageViewer parent;

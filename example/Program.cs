@@ -11,7 +11,8 @@ static class Program
         AxImageViewer viewer = new AxImageViewer();
         viewer.Dock = DockStyle.Fill;
         form.Controls.Add(viewer);
-        form.Load += (sender, e) => viewer.FileName = args[0];
+        if (args.Length > 0)
+            form.Load += (sender, e) => viewer.FileName = args[0];
         viewer.SelectionRectDrawn += (sender, e) =>
             form.Text = string.Format("Selection: {0}, {1}, {2} x {3}", e.iLeft, e.iTop, e.iWidth, e.iHeight);
         Application.Run(form);

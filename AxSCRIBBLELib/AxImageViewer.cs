@@ -479,7 +479,7 @@ namespace AxSCRIBBLELib
             set
             {
                 if (ocx == null) throw new AxHost.InvalidActiveXStateException("ViewSize", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.ViewSize = (System.Double)value;
+                ocx.ViewSize = value;
             }
         }
 
@@ -779,12 +779,12 @@ namespace AxSCRIBBLELib
             get
             {
                 if (ocx == null) throw new AxHost.InvalidActiveXStateException("TextColor", AxHost.ActiveXInvokeKind.PropertyGet);
-                return (Color)AxHost.GetColorFromOleColor(ocx.TextColor);
+                return AxHost.GetColorFromOleColor(ocx.TextColor);
             }
             set
             {
                 if (ocx == null) throw new AxHost.InvalidActiveXStateException("TextColor", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.TextColor = (System.UInt32)AxHost.GetOleColorFromColor(value);
+                ocx.TextColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -1372,12 +1372,12 @@ namespace AxSCRIBBLELib
             get
             {
                 if (ocx == null) throw new AxHost.InvalidActiveXStateException("GIFTranColor", AxHost.ActiveXInvokeKind.PropertyGet);
-                return (Color)AxHost.GetColorFromOleColor(ocx.GIFTranColor);
+                return AxHost.GetColorFromOleColor(ocx.GIFTranColor);
             }
             set
             {
                 if (ocx == null) throw new AxHost.InvalidActiveXStateException("GIFTranColor", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.GIFTranColor = (System.UInt32)AxHost.GetOleColorFromColor(value);
+                ocx.GIFTranColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -1473,7 +1473,7 @@ namespace AxSCRIBBLELib
             set
             {
                 if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFVersion", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.PDFVersion = (System.Double)value;
+                ocx.PDFVersion = value;
             }
         }
 
@@ -1729,7 +1729,7 @@ namespace AxSCRIBBLELib
             set
             {
                 if (ocx == null) throw new AxHost.InvalidActiveXStateException("BarCodeReadCustomRotation", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.BarCodeReadCustomRotation = (System.Double)value;
+                ocx.BarCodeReadCustomRotation = value;
             }
         }
 
@@ -1793,7 +1793,7 @@ namespace AxSCRIBBLELib
             set
             {
                 if (ocx == null) throw new AxHost.InvalidActiveXStateException("PrintSetScale", AxHost.ActiveXInvokeKind.PropertySet);
-                ocx.PrintSetScale = (System.Double)value;
+                ocx.PrintSetScale = value;
             }
         }
 
@@ -1857,7 +1857,7 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 PDFWriterAddPage(System.Int16 iPageType, System.Boolean bLandscale)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFWriterAddPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PDFWriterAddPage((System.Int16)iPageType, bLandscale);
+            System.Int16 ret = ocx.PDFWriterAddPage(iPageType, bLandscale);
             return ret;
         }
 
@@ -1871,32 +1871,32 @@ namespace AxSCRIBBLELib
         public virtual void PDFWriterDrawText(System.Int16 iPageNumber, System.String strFontName, System.Boolean bBold, System.Boolean bItalic, System.Boolean bEmbed, System.Int32 iX, System.Int32 iY, System.String strText, System.Int16 iFontSize, System.Int16 iTextRed, System.Int16 iTextGreen, System.Int16 iTextBlue)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFWriterDrawText", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PDFWriterDrawText((System.Int16)iPageNumber, strFontName, bBold, bItalic, bEmbed, (System.Int32)iX, (System.Int32)iY, strText, (System.Int16)iFontSize, (System.Int16)iTextRed, (System.Int16)iTextGreen, (System.Int16)iTextBlue);
+            ocx.PDFWriterDrawText(iPageNumber, strFontName, bBold, bItalic, bEmbed, iX, iY, strText, iFontSize, iTextRed, iTextGreen, iTextBlue);
         }
 
         public virtual System.Boolean PDFWriterDrawImage(System.Int16 iPageNumber, System.String strImageFile, System.Int32 iX, System.Int32 iY, System.Double iScaleX, System.Double iScaleY)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFWriterDrawImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFWriterDrawImage((System.Int16)iPageNumber, strImageFile, (System.Int32)iX, (System.Int32)iY, (System.Double)iScaleX, (System.Double)iScaleY);
+            System.Boolean ret = ocx.PDFWriterDrawImage(iPageNumber, strImageFile, iX, iY, iScaleX, iScaleY);
             return ret;
         }
 
         public virtual void PDFWriterDrawEllipse(System.Int16 iPageNumber, System.Int32 iDstX, System.Int32 iDstY, System.Int32 iWidth, System.Int32 iHeight, System.Int16 iBorderWidth, System.Int16 iRed, System.Int16 iGreen, System.Int16 iBlue, System.Boolean bFill)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFWriterDrawEllipse", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PDFWriterDrawEllipse((System.Int16)iPageNumber, (System.Int32)iDstX, (System.Int32)iDstY, (System.Int32)iWidth, (System.Int32)iHeight, (System.Int16)iBorderWidth, (System.Int16)iRed, (System.Int16)iGreen, (System.Int16)iBlue, bFill);
+            ocx.PDFWriterDrawEllipse(iPageNumber, iDstX, iDstY, iWidth, iHeight, iBorderWidth, iRed, iGreen, iBlue, bFill);
         }
 
         public virtual void PDFWriterDrawLine(System.Int16 iPageNumber, System.Int32 iX1, System.Int32 iY1, System.Int32 iX2, System.Int32 iY2, System.Int16 iBorderWidth, System.Int16 iRed, System.Int16 iGreen, System.Int16 iBlue)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFWriterDrawLine", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PDFWriterDrawLine(iPageNumber, (System.Int32)iX1, (System.Int32)iY1, (System.Int32)iX2, (System.Int32)iY2, (System.Int16)iBorderWidth, (System.Int16)iRed, (System.Int16)iGreen, (System.Int16)iBlue);
+            ocx.PDFWriterDrawLine(iPageNumber, iX1, iY1, iX2, iY2, iBorderWidth, iRed, iGreen, iBlue);
         }
 
         public virtual void PDFWriterDrawRectange(System.Int16 iPageNumber, System.Int32 iDstX, System.Int32 iDstY, System.Int32 iWidth, System.Int32 iHeight, System.Int16 iBorderWidth, System.Int16 iRed, System.Int16 iGreen, System.Int16 iBlue, System.Boolean bFill)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFWriterDrawRectange", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PDFWriterDrawRectange(iPageNumber, (System.Int32)iDstX, (System.Int32)iDstY, (System.Int32)iWidth, (System.Int32)iHeight, (System.Int16)iBorderWidth, (System.Int16)iRed, (System.Int16)iGreen, (System.Int16)iBlue, bFill);
+            ocx.PDFWriterDrawRectange(iPageNumber, iDstX, iDstY, iWidth, iHeight, iBorderWidth, iRed, iGreen, iBlue, bFill);
         }
 
         public virtual void PDFWriterClearAll()
@@ -1984,7 +1984,7 @@ namespace AxSCRIBBLELib
         public virtual System.Double DeSkew()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DeSkew", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Double ret = (System.Double)ocx.DeSkew();
+            System.Double ret = ocx.DeSkew();
             return ret;
         }
 
@@ -2232,56 +2232,56 @@ namespace AxSCRIBBLELib
         public virtual System.Boolean PDFEditGetBitmapBySize(System.String strPDFFile, System.Int16 iPage, System.Double iScale, System.String strOutputImageFile)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditGetBitmapBySize", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditGetBitmapBySize(strPDFFile, (System.Int16)iPage, (System.Double)iScale, strOutputImageFile);
+            System.Boolean ret = ocx.PDFEditGetBitmapBySize(strPDFFile, iPage, iScale, strOutputImageFile);
             return ret;
         }
 
         public virtual System.Boolean PSDShowLayerImage(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PSDShowLayerImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PSDShowLayerImage((System.Int16)iIndex);
+            System.Boolean ret = ocx.PSDShowLayerImage(iIndex);
             return ret;
         }
 
         public virtual System.Int16 PSDGetLayerHeight(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PSDGetLayerHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PSDGetLayerHeight((System.Int16)iIndex);
+            System.Int16 ret = ocx.PSDGetLayerHeight(iIndex);
             return ret;
         }
 
         public virtual System.Int16 PSDGetLayerLeft(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PSDGetLayerLeft", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PSDGetLayerLeft((System.Int16)iIndex);
+            System.Int16 ret = ocx.PSDGetLayerLeft(iIndex);
             return ret;
         }
 
         public virtual System.String PSDGetLayerName(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PSDGetLayerName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = ocx.PSDGetLayerName((System.Int16)iIndex);
+            System.String ret = ocx.PSDGetLayerName(iIndex);
             return ret;
         }
 
         public virtual System.Int16 PSDGetLayerOpacity(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PSDGetLayerOpacity", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PSDGetLayerOpacity((System.Int16)iIndex);
+            System.Int16 ret = ocx.PSDGetLayerOpacity(iIndex);
             return ret;
         }
 
         public virtual System.Int16 PSDGetLayerTop(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PSDGetLayerTop", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PSDGetLayerTop((System.Int16)iIndex);
+            System.Int16 ret = ocx.PSDGetLayerTop(iIndex);
             return ret;
         }
 
         public virtual System.Int16 PSDGetLayerWidth(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PSDGetLayerWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PSDGetLayerWidth((System.Int16)iIndex);
+            System.Int16 ret = ocx.PSDGetLayerWidth(iIndex);
             return ret;
         }
 
@@ -2479,14 +2479,14 @@ namespace AxSCRIBBLELib
         public virtual System.Double BlankPageGetConfidence()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BlankPageGetConfidence", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Double ret = (System.Double)ocx.BlankPageGetConfidence();
+            System.Double ret = ocx.BlankPageGetConfidence();
             return ret;
         }
 
         public virtual System.Boolean BlankPageIsBlank(System.Double iConfidence)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BlankPageIsBlank", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.BlankPageIsBlank((System.Double)iConfidence);
+            System.Boolean ret = ocx.BlankPageIsBlank(iConfidence);
             return ret;
         }
 
@@ -2730,7 +2730,7 @@ namespace AxSCRIBBLELib
         public virtual void RotateAt(System.Double iAngle, System.Int16 iBgRedColor, System.Int16 iBgGreenColor, System.Int16 iBgBlueColor)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("RotateAt", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.RotateAt((System.Double)iAngle, iBgRedColor, iBgGreenColor, iBgBlueColor);
+            ocx.RotateAt(iAngle, iBgRedColor, iBgGreenColor, iBgBlueColor);
         }
 
         public virtual System.Boolean TIFExportPages(System.String strSourceTIF, System.Int16 iStartPage, System.Int16 iEndPage, System.String strOutputDir)
@@ -2803,7 +2803,7 @@ namespace AxSCRIBBLELib
         public virtual void DrawArc(System.Int32 iLeft, System.Int32 iTop, System.Int32 iWidth, System.Int32 iHeight, System.Int16 iPenWidth, System.Int16 iDashStyle, System.Double iStartAngle, System.Double iSweepAngle, System.UInt32 clrColor, System.Int16 iAlpha, System.Boolean bAntiAlias)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DrawArc", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.DrawArc(iLeft, iTop, iWidth, iHeight, iPenWidth, iDashStyle, (System.Double)iStartAngle, (System.Double)iSweepAngle, clrColor, iAlpha, bAntiAlias);
+            ocx.DrawArc(iLeft, iTop, iWidth, iHeight, iPenWidth, iDashStyle, iStartAngle, iSweepAngle, clrColor, iAlpha, bAntiAlias);
         }
 
         public virtual void DrawBezier(System.Int32 iLeft1, System.Int32 iTop1, System.Int32 iLeft2, System.Int32 iTop2, System.Int32 iLeft3, System.Int32 iTop3, System.Int32 iLeft4, System.Int32 iTop4, System.Int16 iPenWidth, System.Int16 iDashStyle, System.UInt32 clrColor, System.Int16 iAlpha, System.Boolean bAntiAlias)
@@ -2827,7 +2827,7 @@ namespace AxSCRIBBLELib
         public virtual void DrawFillPie(System.Int32 iLeft, System.Int32 iTop, System.Int32 iWidth, System.Int32 iHeight, System.Double iStartAngle, System.Double iSweepAngle, System.UInt32 clrColor, System.Int16 iAlpha, System.Boolean bAntiAlias)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DrawFillPie", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.DrawFillPie(iLeft, iTop, iWidth, iHeight, (System.Double)iStartAngle, (System.Double)iSweepAngle, clrColor, iAlpha, bAntiAlias);
+            ocx.DrawFillPie(iLeft, iTop, iWidth, iHeight, iStartAngle, iSweepAngle, clrColor, iAlpha, bAntiAlias);
         }
 
         public virtual void DrawFillRectangle(System.Int32 iLeft, System.Int32 iTop, System.Int32 iWidth, System.Int32 iHeight, System.UInt32 clrColor, System.Int16 iAlpha, System.Boolean bAntiAlias)
@@ -2839,7 +2839,7 @@ namespace AxSCRIBBLELib
         public virtual void DrawImageEx(System.Int16 iXPos, System.Int16 iYPos, System.Int16 iWidth, System.Int16 iHeight, System.String strImageFile, System.UInt32 clrTranColor, System.Int16 iAlphaValue, System.Int16 iInterpolationMode)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DrawImageEx", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.DrawImageEx(iXPos, iYPos, iWidth, iHeight, strImageFile, (System.UInt32)clrTranColor, iAlphaValue, iInterpolationMode);
+            ocx.DrawImageEx(iXPos, iYPos, iWidth, iHeight, strImageFile, clrTranColor, iAlphaValue, iInterpolationMode);
         }
 
         public virtual void DrawLine(System.Int32 iLeft1, System.Int32 iTop1, System.Int32 iLeft2, System.Int32 iTop2, System.Int16 iPenWidth, System.Int16 iDashStyle, System.UInt32 clrColor, System.Int16 iAlpha, System.Boolean bAntiAlias)
@@ -2851,7 +2851,7 @@ namespace AxSCRIBBLELib
         public virtual void DrawPie(System.Int32 iLeft, System.Int32 iTop, System.Int32 iWidth, System.Int32 iHeight, System.Int16 iPenWidth, System.Int16 iDashStyle, System.Double iStartAngle, System.Double iSweepAngle, System.UInt32 clrColor, System.Int16 iAlpha, System.Boolean bAntiAlias)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DrawPie", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.DrawPie(iLeft, iTop, iWidth, iHeight, iPenWidth, iDashStyle, (System.Double)iStartAngle, (System.Double)iSweepAngle, clrColor, iAlpha, bAntiAlias);
+            ocx.DrawPie(iLeft, iTop, iWidth, iHeight, iPenWidth, iDashStyle, iStartAngle, iSweepAngle, clrColor, iAlpha, bAntiAlias);
         }
 
         public virtual void DrawRectangle(System.Int32 iLeft, System.Int32 iTop, System.Int32 iWidth, System.Int32 iHeight, System.Int16 iPenWidth, System.Int16 iDashStyle, System.UInt32 clrColor, System.Int16 iAlpha, System.Boolean bAntiAlias)
@@ -3226,21 +3226,21 @@ namespace AxSCRIBBLELib
         public virtual System.Boolean TIFAddPage(System.String strSourceTIFFile, System.Int16 iInsertAtPageNo, System.String strAppendTIFFile)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("TIFAddPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.TIFAddPage((System.String)strSourceTIFFile, (System.Int16)iInsertAtPageNo, (System.String)strAppendTIFFile);
+            System.Boolean ret = ocx.TIFAddPage(strSourceTIFFile, iInsertAtPageNo, strAppendTIFFile);
             return ret;
         }
 
         public virtual System.Boolean TIFSwap(System.String strSourceTIFFile, System.Int16 iPage1, System.Int16 iPage2)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("TIFSwap", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.TIFSwap((System.String)strSourceTIFFile, (System.Int16)iPage1, (System.Int16)iPage2);
+            System.Boolean ret = ocx.TIFSwap(strSourceTIFFile, iPage1, iPage2);
             return ret;
         }
 
         public virtual void ResetDefaultImage(System.Boolean bReDraw)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ResetDefaultImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.ResetDefaultImage((System.Boolean)bReDraw);
+            ocx.ResetDefaultImage(bReDraw);
         }
 
         public virtual System.Boolean BackupCurrentImage()
@@ -3259,7 +3259,7 @@ namespace AxSCRIBBLELib
         public virtual void DrawSelectionRect(System.Int32 iLeft, System.Int32 iTop, System.Int32 iWidth, System.Int32 iHeight)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DrawSelectionRect", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.DrawSelectionRect((System.Int32)iLeft, (System.Int32)iTop, (System.Int32)iWidth, (System.Int32)iHeight);
+            ocx.DrawSelectionRect(iLeft, iTop, iWidth, iHeight);
         }
 
         public virtual System.Boolean LoadFromByteArray(System.Object pBuffer)
@@ -3272,14 +3272,14 @@ namespace AxSCRIBBLELib
         public virtual System.Double GetScaleX()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetScaleX", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Double ret = (System.Double)ocx.GetScaleX();
+            System.Double ret = ocx.GetScaleX();
             return ret;
         }
 
         public virtual System.Double GetScaleY()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetScaleY", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Double ret = (System.Double)ocx.GetScaleY();
+            System.Double ret = ocx.GetScaleY();
             return ret;
         }
 
@@ -3569,7 +3569,7 @@ namespace AxSCRIBBLELib
         public virtual System.Drawing.Image Copy2PictureBox()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Copy2PictureBox", AxHost.ActiveXInvokeKind.MethodInvoke);
-            stdole.StdPicture ret = (stdole.StdPicture)ocx.Copy2PictureBox();
+            stdole.StdPicture ret = ocx.Copy2PictureBox();
             return AxHost.GetPictureFromIPicture(ret);
         }
 

@@ -1850,22 +1850,19 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 PDFUnicodeLoadMultiPage(ref System.String strFileName, System.Int16 iPage)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFUnicodeLoadMultiPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PDFUnicodeLoadMultiPage(ref strFileName, iPage);
-            return ret;
+            return ocx.PDFUnicodeLoadMultiPage(ref strFileName, iPage);
         }
 
         public virtual System.Int16 PDFWriterAddPage(System.Int16 iPageType, System.Boolean bLandscale)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFWriterAddPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PDFWriterAddPage(iPageType, bLandscale);
-            return ret;
+            return ocx.PDFWriterAddPage(iPageType, bLandscale);
         }
 
         public virtual System.Boolean PDFWriterCreatePDF(System.String strOutputPDFFile, System.String strCreator, System.String strAuthor, System.String strTitle, System.String strSubject, System.String strKeywords, System.String strProducer)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFWriterCreatePDF", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFWriterCreatePDF(strOutputPDFFile, strCreator, strAuthor, strTitle, strSubject, strKeywords, strProducer);
-            return ret;
+            return ocx.PDFWriterCreatePDF(strOutputPDFFile, strCreator, strAuthor, strTitle, strSubject, strKeywords, strProducer);
         }
 
         public virtual void PDFWriterDrawText(System.Int16 iPageNumber, System.String strFontName, System.Boolean bBold, System.Boolean bItalic, System.Boolean bEmbed, System.Int32 iX, System.Int32 iY, System.String strText, System.Int16 iFontSize, System.Int16 iTextRed, System.Int16 iTextGreen, System.Int16 iTextBlue)
@@ -1877,8 +1874,7 @@ namespace AxSCRIBBLELib
         public virtual System.Boolean PDFWriterDrawImage(System.Int16 iPageNumber, System.String strImageFile, System.Int32 iX, System.Int32 iY, System.Double iScaleX, System.Double iScaleY)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFWriterDrawImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFWriterDrawImage(iPageNumber, strImageFile, iX, iY, iScaleX, iScaleY);
-            return ret;
+            return ocx.PDFWriterDrawImage(iPageNumber, strImageFile, iX, iY, iScaleX, iScaleY);
         }
 
         public virtual void PDFWriterDrawEllipse(System.Int16 iPageNumber, System.Int32 iDstX, System.Int32 iDstY, System.Int32 iWidth, System.Int32 iHeight, System.Int16 iBorderWidth, System.Int16 iRed, System.Int16 iGreen, System.Int16 iBlue, System.Boolean bFill)
@@ -1914,92 +1910,79 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 GetCurrentPage()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetCurrentPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetCurrentPage();
-            return ret;
+            return ocx.GetCurrentPage();
         }
 
         public virtual System.Int16 PDFFormFieldsCount()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFFormFieldsCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PDFFormFieldsCount();
-            return ret;
+            return ocx.PDFFormFieldsCount();
         }
 
         public virtual System.String PDFFormFieldsText(System.Int16 index)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFFormFieldsText", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = ocx.PDFFormFieldsText(index);
-            return ret;
+            return ocx.PDFFormFieldsText(index);
         }
 
         public virtual System.Int16 PDFFormFieldsIsCheck(System.Int16 index)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFFormFieldsIsCheck", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PDFFormFieldsIsCheck(index);
-            return ret;
+            return ocx.PDFFormFieldsIsCheck(index);
         }
 
         public virtual System.Boolean PDFFormFieldsSetText(System.Int16 index, System.String strText)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFFormFieldsSetText", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFFormFieldsSetText(index, strText);
-            return ret;
+            return ocx.PDFFormFieldsSetText(index, strText);
         }
 
         public virtual System.Boolean PDFFormFieldsSetChecked(System.Int16 index, System.Int16 iChecked)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFFormFieldsSetChecked", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFFormFieldsSetChecked(index, iChecked);
-            return ret;
+            return ocx.PDFFormFieldsSetChecked(index, iChecked);
         }
 
         public virtual System.Boolean PDFFormFieldsSetCboListBoxIndex(System.Int16 index, System.Int16 iSelCboListIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFFormFieldsSetCboListBoxIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFFormFieldsSetCboListBoxIndex(index, iSelCboListIndex);
-            return ret;
+            return ocx.PDFFormFieldsSetCboListBoxIndex(index, iSelCboListIndex);
         }
 
         public virtual System.Int16 PDFFormFieldsWidgetType(System.Int16 index)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFFormFieldsWidgetType", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PDFFormFieldsWidgetType(index);
-            return ret;
+            return ocx.PDFFormFieldsWidgetType(index);
         }
 
         public virtual System.Int16 PDFFormFieldsCboListBoxIndex(System.Int16 index)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFFormFieldsCboListBoxIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PDFFormFieldsCboListBoxIndex(index);
-            return ret;
+            return ocx.PDFFormFieldsCboListBoxIndex(index);
         }
 
         public virtual System.String PDFFormFieldsLabel(System.Int16 index)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFFormFieldsLabel", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = ocx.PDFFormFieldsLabel(index);
-            return ret;
+            return ocx.PDFFormFieldsLabel(index);
         }
 
         public virtual System.Double DeSkew()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DeSkew", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Double ret = ocx.DeSkew();
-            return ret;
+            return ocx.DeSkew();
         }
 
         public virtual System.Boolean AutoBorderRemove()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("AutoBorderRemove", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.AutoBorderRemove();
-            return ret;
+            return ocx.AutoBorderRemove();
         }
 
         public virtual System.String PDFFormFieldsName(System.Int16 index)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFFormFieldsName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = ocx.PDFFormFieldsName(index);
-            return ret;
+            return ocx.PDFFormFieldsName(index);
         }
 
         public virtual void PDFFormFieldsUpdate(System.String strOutputPDFFile, System.Int16 iOutputPageNo)
@@ -2011,57 +1994,49 @@ namespace AxSCRIBBLELib
         public virtual System.Boolean PDFExportText(System.String strOutputFile, System.Int16 iPage, System.Int16 iOutputType)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFExportText", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFExportText(strOutputFile, iPage, iOutputType);
-            return ret;
+            return ocx.PDFExportText(strOutputFile, iPage, iOutputType);
         }
 
         public virtual System.Int16 GetCountDrawLine()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetCountDrawLine", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetCountDrawLine();
-            return ret;
+            return ocx.GetCountDrawLine();
         }
 
         public virtual System.Int16 GetCountDrawPie()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetCountDrawPie", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetCountDrawPie();
-            return ret;
+            return ocx.GetCountDrawPie();
         }
 
         public virtual System.Int16 GetCountDrawRectangle()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetCountDrawRectangle", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetCountDrawRectangle();
-            return ret;
+            return ocx.GetCountDrawRectangle();
         }
 
         public virtual System.Int16 GetCountDrawText()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetCountDrawText", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetCountDrawText();
-            return ret;
+            return ocx.GetCountDrawText();
         }
 
         public virtual System.Int16 GetCountDrawTexturedLine()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetCountDrawTexturedLine", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetCountDrawTexturedLine();
-            return ret;
+            return ocx.GetCountDrawTexturedLine();
         }
 
         public virtual System.Int16 OCR2SearchableTextFile(System.String strTextFile, System.Int16 iDictionaryType, System.String strDictionaryPath)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCR2SearchableTextFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.OCR2SearchableTextFile(strTextFile, iDictionaryType, strDictionaryPath);
-            return ret;
+            return ocx.OCR2SearchableTextFile(strTextFile, iDictionaryType, strDictionaryPath);
         }
 
         public virtual System.Int16 OCRTextFile2SearchablePDF(System.String strTextFile, System.String strPDFFile)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCRTextFile2SearchablePDF", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.OCRTextFile2SearchablePDF(strTextFile, strPDFFile);
-            return ret;
+            return ocx.OCRTextFile2SearchablePDF(strTextFile, strPDFFile);
         }
 
         public virtual void ClearDrawText()
@@ -2079,29 +2054,25 @@ namespace AxSCRIBBLELib
         public virtual System.Boolean ClearDrawFillRectangleByIndex(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ClearDrawFillRectangleByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.ClearDrawFillRectangleByIndex(iIndex);
-            return ret;
+            return ocx.ClearDrawFillRectangleByIndex(iIndex);
         }
 
         public virtual System.Int16 GetCountDrawFillRectangle()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetCountDrawFillRectangle", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetCountDrawFillRectangle();
-            return ret;
+            return ocx.GetCountDrawFillRectangle();
         }
 
         public virtual System.Int16 BarCodeReadPDFImageCount(System.Int16 iPage)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BarCodeReadPDFImageCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.BarCodeReadPDFImageCount(iPage);
-            return ret;
+            return ocx.BarCodeReadPDFImageCount(iPage);
         }
 
         public virtual System.Int16 BarCodeReadPDFOpen(System.String strPDFFile)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BarCodeReadPDFOpen", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.BarCodeReadPDFOpen(strPDFFile);
-            return ret;
+            return ocx.BarCodeReadPDFOpen(strPDFFile);
         }
 
         public virtual void BarCodeReadPDFClose()
@@ -2113,218 +2084,187 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 BarCodeReadPDFScan(System.Int16 iPage, System.Int16 iImageIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BarCodeReadPDFScan", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.BarCodeReadPDFScan(iPage, iImageIndex);
-            return ret;
+            return ocx.BarCodeReadPDFScan(iPage, iImageIndex);
         }
 
         public virtual System.Boolean PDFEditMerge(System.String strSource1File, System.String strSource2File, System.String strOutputFile)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditMerge", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditMerge(strSource1File, strSource2File, strOutputFile);
-            return ret;
+            return ocx.PDFEditMerge(strSource1File, strSource2File, strOutputFile);
         }
 
         public virtual System.Boolean PDFEditMergeEx(System.String strSource1File, System.Int16 iSource1StartPage, System.Int16 iSource1EndPage, System.String strSource2File, System.Int16 iSource2StartPage, System.Int16 iSource2EndPage, System.String strOutputFile)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditMergeEx", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditMergeEx(strSource1File, iSource1StartPage, iSource1EndPage, strSource2File, iSource2StartPage, iSource2EndPage, strOutputFile);
-            return ret;
+            return ocx.PDFEditMergeEx(strSource1File, iSource1StartPage, iSource1EndPage, strSource2File, iSource2StartPage, iSource2EndPage, strOutputFile);
         }
 
         public virtual System.Boolean PDFEditMergeWithBookmarks(System.String strSource1File, System.String strSource2File, System.String strOutputFile, System.String strBookmarkRootTitle, System.String strSource1OutlineTitle, System.String strSource2OutlineTitle)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditMergeWithBookmarks", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditMergeWithBookmarks(strSource1File, strSource2File, strOutputFile, strBookmarkRootTitle, strSource1OutlineTitle, strSource2OutlineTitle);
-            return ret;
+            return ocx.PDFEditMergeWithBookmarks(strSource1File, strSource2File, strOutputFile, strBookmarkRootTitle, strSource1OutlineTitle, strSource2OutlineTitle);
         }
 
         public virtual System.Boolean PDFEditAddPage(System.String strSourceFile, System.Int16 iPageInsert, System.String strAppendFile, System.String strOutputFile)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditAddPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditAddPage(strSourceFile, iPageInsert, strAppendFile, strOutputFile);
-            return ret;
+            return ocx.PDFEditAddPage(strSourceFile, iPageInsert, strAppendFile, strOutputFile);
         }
 
         public virtual System.Boolean PDFEditAddWatermarkImage(System.String strSourceFile, System.String strOutputFile, System.String strImageFile, System.Int16 iStartPage, System.Int16 iEndPage, System.Int32 iX, System.Int32 iY, System.Double iScaleX, System.Double iScaleY)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditAddWatermarkImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditAddWatermarkImage(strSourceFile, strOutputFile, strImageFile, iStartPage, iEndPage, iX, iY, iScaleX, iScaleY);
-            return ret;
+            return ocx.PDFEditAddWatermarkImage(strSourceFile, strOutputFile, strImageFile, iStartPage, iEndPage, iX, iY, iScaleX, iScaleY);
         }
 
         public virtual System.Boolean PDFEditAddWatermarkLines(System.String strSourceFile, System.String strOutputFile, System.Int16 iStartPage, System.Int16 iEndPage, System.Int16 iStrokeWidth, System.Int16 iRed, System.Int16 iGreen, System.Int16 iBlue)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditAddWatermarkLines", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditAddWatermarkLines(strSourceFile, strOutputFile, iStartPage, iEndPage, iStrokeWidth, iRed, iGreen, iBlue);
-            return ret;
+            return ocx.PDFEditAddWatermarkLines(strSourceFile, strOutputFile, iStartPage, iEndPage, iStrokeWidth, iRed, iGreen, iBlue);
         }
 
         public virtual System.Boolean PDFEditAddWatermarkText1(System.String strSourceFile, System.String strOutputFile, System.String strText, System.Int16 iStartPage, System.Int16 iEndPage, System.Int16 iFontSize, System.String strFontName, System.Boolean bFontBold, System.Boolean bFontItalic, System.Int16 iRotation, System.Int16 iHorizAlignment, System.Int16 iVertAlignment, System.Int16 iTextRed, System.Int16 iTextGreen, System.Int16 iTextBlue)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditAddWatermarkText1", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditAddWatermarkText1(strSourceFile, strOutputFile, strText, iStartPage, iEndPage, iFontSize, strFontName, bFontBold, bFontItalic, iRotation, iHorizAlignment, iVertAlignment, iTextRed, iTextGreen, iTextBlue);
-            return ret;
+            return ocx.PDFEditAddWatermarkText1(strSourceFile, strOutputFile, strText, iStartPage, iEndPage, iFontSize, strFontName, bFontBold, bFontItalic, iRotation, iHorizAlignment, iVertAlignment, iTextRed, iTextGreen, iTextBlue);
         }
 
         public virtual System.Boolean PDFEditAddWatermarkText2(System.String strSourceFile, System.String strOutputFile, System.String strText, System.Int16 iStartPage, System.Int16 iEndPage, System.Int16 iFontSize, System.String strFontName, System.Boolean bFontBold, System.Boolean bFontItalic, System.Int16 iRotation, System.Int32 iX, System.Int32 iY, System.Int16 iTextRed, System.Int16 iTextGreen, System.Int16 iTextBlue)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditAddWatermarkText2", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditAddWatermarkText2(strSourceFile, strOutputFile, strText, iStartPage, iEndPage, iFontSize, strFontName, bFontBold, bFontItalic, iRotation, iX, iY, iTextRed, iTextGreen, iTextBlue);
-            return ret;
+            return ocx.PDFEditAddWatermarkText2(strSourceFile, strOutputFile, strText, iStartPage, iEndPage, iFontSize, strFontName, bFontBold, bFontItalic, iRotation, iX, iY, iTextRed, iTextGreen, iTextBlue);
         }
 
         public virtual System.Boolean PDFEditCrop(System.String strSourceFile, System.Int32 iLeft, System.Int32 iTop, System.Int32 iRight, System.Int32 iBottom, System.String strOutputFile)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditCrop", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditCrop(strSourceFile, iLeft, iTop, iRight, iBottom, strOutputFile);
-            return ret;
+            return ocx.PDFEditCrop(strSourceFile, iLeft, iTop, iRight, iBottom, strOutputFile);
         }
 
         public virtual System.Boolean PDFEditDeletePage(System.String strSourceFile, System.Int16 iPage)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditDeletePage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditDeletePage(strSourceFile, iPage);
-            return ret;
+            return ocx.PDFEditDeletePage(strSourceFile, iPage);
         }
 
         public virtual System.Boolean PDFEditEncrypt(System.String strSourceFile, System.String strOutputFile, System.String strUserPass, System.String strOwnerPass)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditEncrypt", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditEncrypt(strSourceFile, strOutputFile, strUserPass, strOwnerPass);
-            return ret;
+            return ocx.PDFEditEncrypt(strSourceFile, strOutputFile, strUserPass, strOwnerPass);
         }
 
         public virtual System.Boolean PDFEditGetFileInfo(System.String strSourceFile, ref System.Int32 iWidth, ref System.Int32 iHeight)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditGetFileInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditGetFileInfo(strSourceFile, ref iWidth, ref iHeight);
-            return ret;
+            return ocx.PDFEditGetFileInfo(strSourceFile, ref iWidth, ref iHeight);
         }
 
         public virtual System.Boolean PDFEditImageExtract(System.String strSourceFile, System.String strOutputDir)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditImageExtract", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditImageExtract(strSourceFile, strOutputDir);
-            return ret;
+            return ocx.PDFEditImageExtract(strSourceFile, strOutputDir);
         }
 
         public virtual System.Boolean PDFEditSplit(System.String strSourceFile, System.Int16 iStartFromPageNo, System.String strOutputFile1, System.String strOutputFile2)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditSplit", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditSplit(strSourceFile, iStartFromPageNo, strOutputFile1, strOutputFile2);
-            return ret;
+            return ocx.PDFEditSplit(strSourceFile, iStartFromPageNo, strOutputFile1, strOutputFile2);
         }
 
         public virtual System.Boolean PDFEditRotate(System.String strSourceFile, System.String strOutputFile, System.Int16 iPageNo, System.Int16 iRotateAngle)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditRotate", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditRotate(strSourceFile, strOutputFile, iPageNo, iRotateAngle);
-            return ret;
+            return ocx.PDFEditRotate(strSourceFile, strOutputFile, iPageNo, iRotateAngle);
         }
 
         public virtual System.Boolean PDFEditMasking(System.String strSourceFile, System.String strOutputFile, System.Int16 iStartPage, System.Int16 iEndPage, System.Int32 iX, System.Int32 iY, System.Int32 iWidth, System.Int32 iHeight, System.Int16 iRectRed, System.Int16 iRectGreen, System.Int16 iRectBlue)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditMasking", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditMasking(strSourceFile, strOutputFile, iStartPage, iEndPage, iX, iY, iWidth, iHeight, iRectRed, iRectGreen, iRectBlue);
-            return ret;
+            return ocx.PDFEditMasking(strSourceFile, strOutputFile, iStartPage, iEndPage, iX, iY, iWidth, iHeight, iRectRed, iRectGreen, iRectBlue);
         }
 
         public virtual System.Boolean PDFEditGetBitmapBySize(System.String strPDFFile, System.Int16 iPage, System.Double iScale, System.String strOutputImageFile)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PDFEditGetBitmapBySize", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PDFEditGetBitmapBySize(strPDFFile, iPage, iScale, strOutputImageFile);
-            return ret;
+            return ocx.PDFEditGetBitmapBySize(strPDFFile, iPage, iScale, strOutputImageFile);
         }
 
         public virtual System.Boolean PSDShowLayerImage(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PSDShowLayerImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PSDShowLayerImage(iIndex);
-            return ret;
+            return ocx.PSDShowLayerImage(iIndex);
         }
 
         public virtual System.Int16 PSDGetLayerHeight(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PSDGetLayerHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PSDGetLayerHeight(iIndex);
-            return ret;
+            return ocx.PSDGetLayerHeight(iIndex);
         }
 
         public virtual System.Int16 PSDGetLayerLeft(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PSDGetLayerLeft", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PSDGetLayerLeft(iIndex);
-            return ret;
+            return ocx.PSDGetLayerLeft(iIndex);
         }
 
         public virtual System.String PSDGetLayerName(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PSDGetLayerName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = ocx.PSDGetLayerName(iIndex);
-            return ret;
+            return ocx.PSDGetLayerName(iIndex);
         }
 
         public virtual System.Int16 PSDGetLayerOpacity(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PSDGetLayerOpacity", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PSDGetLayerOpacity(iIndex);
-            return ret;
+            return ocx.PSDGetLayerOpacity(iIndex);
         }
 
         public virtual System.Int16 PSDGetLayerTop(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PSDGetLayerTop", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PSDGetLayerTop(iIndex);
-            return ret;
+            return ocx.PSDGetLayerTop(iIndex);
         }
 
         public virtual System.Int16 PSDGetLayerWidth(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PSDGetLayerWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PSDGetLayerWidth(iIndex);
-            return ret;
+            return ocx.PSDGetLayerWidth(iIndex);
         }
 
         public virtual System.Boolean DocxAddChar(System.Int16 iPageNo, System.String strChar, System.Int32 iCol, System.Int32 iRow, System.String strFontName, System.Int16 iFontSize, System.Int16 iBgColorR, System.Int16 iBgColorG, System.Int16 iBgColorB, System.Int16 iFgColorR, System.Int16 iFgColorG, System.Int16 iFgColorB, System.Boolean bBold, System.Boolean bItalic, System.Boolean bUnderline)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DocxAddChar", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.DocxAddChar(iPageNo, strChar, iCol, iRow, strFontName, iFontSize, iBgColorR, iBgColorG, iBgColorB, iFgColorR, iFgColorG, iFgColorB, bBold, bItalic, bUnderline);
-            return ret;
+            return ocx.DocxAddChar(iPageNo, strChar, iCol, iRow, strFontName, iFontSize, iBgColorR, iBgColorG, iBgColorB, iFgColorR, iFgColorG, iFgColorB, bBold, bItalic, bUnderline);
         }
 
         public virtual System.Boolean DocxAddImage(System.String strImageFile)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DocxAddImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.DocxAddImage(strImageFile);
-            return ret;
+            return ocx.DocxAddImage(strImageFile);
         }
 
         public virtual System.Boolean DocxCreateFile(System.String strDocxFile)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DocxCreateFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.DocxCreateFile(strDocxFile);
-            return ret;
+            return ocx.DocxCreateFile(strDocxFile);
         }
 
         public virtual System.Boolean DocxPDF2Docx(System.String strSourceImage, System.String strOutputDocx)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DocxPDF2Docx", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.DocxPDF2Docx(strSourceImage, strOutputDocx);
-            return ret;
+            return ocx.DocxPDF2Docx(strSourceImage, strOutputDocx);
         }
 
         public virtual System.Boolean DocxTIFF2Docx(System.String strSourceImage, System.String strOutputDocx)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DocxTIFF2Docx", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.DocxTIFF2Docx(strSourceImage, strOutputDocx);
-            return ret;
+            return ocx.DocxTIFF2Docx(strSourceImage, strOutputDocx);
         }
 
         public virtual System.Int32 QRWriterSaveHBITMAP(System.String strValue, System.Int32 ieccLevel, System.Int32 iVersion, System.Int32 iBorderWidth, System.UInt32 clrFg, System.UInt32 clrBg, System.Double iScale)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("QRWriterSaveHBITMAP", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = ocx.QRWriterSaveHBITMAP(strValue, ieccLevel, iVersion, iBorderWidth, clrFg, clrBg, iScale);
-            return ret;
+            return ocx.QRWriterSaveHBITMAP(strValue, ieccLevel, iVersion, iBorderWidth, clrFg, clrBg, iScale);
         }
 
         public virtual void QRWriterSave(System.String strFileName, System.String strFileType, System.String strValue, System.Int32 ieccLevel, System.Int32 iVersion, System.Int32 iBorderWidth, System.UInt32 clrFg, System.UInt32 clrBg, System.Double iScale)
@@ -2342,120 +2282,103 @@ namespace AxSCRIBBLELib
         public virtual System.Boolean ClearDrawArcByIndex(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ClearDrawArcByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.ClearDrawArcByIndex(iIndex);
-            return ret;
+            return ocx.ClearDrawArcByIndex(iIndex);
         }
 
         public virtual System.Boolean ClearDrawBezierByIndex(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ClearDrawBezierByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.ClearDrawBezierByIndex(iIndex);
-            return ret;
+            return ocx.ClearDrawBezierByIndex(iIndex);
         }
 
         public virtual System.Boolean ClearDrawEllipseByIndex(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ClearDrawEllipseByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.ClearDrawEllipseByIndex(iIndex);
-            return ret;
+            return ocx.ClearDrawEllipseByIndex(iIndex);
         }
 
         public virtual System.Boolean ClearDrawFillEllipseByIndex(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ClearDrawFillEllipseByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.ClearDrawFillEllipseByIndex(iIndex);
-            return ret;
+            return ocx.ClearDrawFillEllipseByIndex(iIndex);
         }
 
         public virtual System.Boolean ClearDrawFillPieByIndex(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ClearDrawFillPieByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.ClearDrawFillPieByIndex(iIndex);
-            return ret;
+            return ocx.ClearDrawFillPieByIndex(iIndex);
         }
 
         public virtual System.Boolean ClearDrawImageByIndex(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ClearDrawImageByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.ClearDrawImageByIndex(iIndex);
-            return ret;
+            return ocx.ClearDrawImageByIndex(iIndex);
         }
 
         public virtual System.Boolean ClearDrawLineByIndex(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ClearDrawLineByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.ClearDrawLineByIndex(iIndex);
-            return ret;
+            return ocx.ClearDrawLineByIndex(iIndex);
         }
 
         public virtual System.Boolean ClearDrawPieByIndex(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ClearDrawPieByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.ClearDrawPieByIndex(iIndex);
-            return ret;
+            return ocx.ClearDrawPieByIndex(iIndex);
         }
 
         public virtual System.Boolean ClearDrawRectangleByIndex(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ClearDrawRectangleByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.ClearDrawRectangleByIndex(iIndex);
-            return ret;
+            return ocx.ClearDrawRectangleByIndex(iIndex);
         }
 
         public virtual System.Boolean ClearDrawTextByIndex(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ClearDrawTextByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.ClearDrawTextByIndex(iIndex);
-            return ret;
+            return ocx.ClearDrawTextByIndex(iIndex);
         }
 
         public virtual System.Boolean ClearDrawTexturedLineByIndex(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ClearDrawTexturedLineByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.ClearDrawTexturedLineByIndex(iIndex);
-            return ret;
+            return ocx.ClearDrawTexturedLineByIndex(iIndex);
         }
 
         public virtual System.Int16 GetCountDrawArc()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetCountDrawArc", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetCountDrawArc();
-            return ret;
+            return ocx.GetCountDrawArc();
         }
 
         public virtual System.Int16 GetCountDrawBezier()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetCountDrawBezier", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetCountDrawBezier();
-            return ret;
+            return ocx.GetCountDrawBezier();
         }
 
         public virtual System.Int16 GetCountDrawEllipse()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetCountDrawEllipse", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetCountDrawEllipse();
-            return ret;
+            return ocx.GetCountDrawEllipse();
         }
 
         public virtual System.Int16 GetCountDrawFillEllipse()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetCountDrawFillEllipse", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetCountDrawFillEllipse();
-            return ret;
+            return ocx.GetCountDrawFillEllipse();
         }
 
         public virtual System.Int16 GetCountDrawFillPie()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetCountDrawFillPie", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetCountDrawFillPie();
-            return ret;
+            return ocx.GetCountDrawFillPie();
         }
 
         public virtual System.Int16 GetCountDrawImage()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetCountDrawImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetCountDrawImage();
-            return ret;
+            return ocx.GetCountDrawImage();
         }
 
         public virtual void OCRScanTextAsync(System.Boolean bAsync)
@@ -2479,15 +2402,13 @@ namespace AxSCRIBBLELib
         public virtual System.Double BlankPageGetConfidence()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BlankPageGetConfidence", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Double ret = ocx.BlankPageGetConfidence();
-            return ret;
+            return ocx.BlankPageGetConfidence();
         }
 
         public virtual System.Boolean BlankPageIsBlank(System.Double iConfidence)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BlankPageIsBlank", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.BlankPageIsBlank(iConfidence);
-            return ret;
+            return ocx.BlankPageIsBlank(iConfidence);
         }
 
         public virtual void DeleteBitmapHandle(System.Int32 iBitmapHandle)
@@ -2511,8 +2432,7 @@ namespace AxSCRIBBLELib
         public virtual System.String BarCodeWriterGetErrorMessage()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BarCodeWriterGetErrorMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = ocx.BarCodeWriterGetErrorMessage();
-            return ret;
+            return ocx.BarCodeWriterGetErrorMessage();
         }
 
         public virtual void BarCodeWriterLeftTopPos(System.Int32 iLeft, System.Int32 iTop)
@@ -2524,22 +2444,19 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 BarCodeWriterPreview()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BarCodeWriterPreview", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.BarCodeWriterPreview();
-            return ret;
+            return ocx.BarCodeWriterPreview();
         }
 
         public virtual System.Int16 BarCodeWriterSave(System.String strFileName, System.String strFileType)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BarCodeWriterSave", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.BarCodeWriterSave(strFileName, strFileType);
-            return ret;
+            return ocx.BarCodeWriterSave(strFileName, strFileType);
         }
 
         public virtual System.Int32 BarCodeWriterSaveHBITMAP()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BarCodeWriterSaveHBITMAP", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = ocx.BarCodeWriterSaveHBITMAP();
-            return ret;
+            return ocx.BarCodeWriterSaveHBITMAP();
         }
 
         public virtual void BarCodeWriterSetFontSize(System.Int16 iFontSize)
@@ -2587,71 +2504,61 @@ namespace AxSCRIBBLELib
         public virtual System.Boolean DICOMDisplayAllFrame(System.Int32 iElapse)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DICOMDisplayAllFrame", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.DICOMDisplayAllFrame(iElapse);
-            return ret;
+            return ocx.DICOMDisplayAllFrame(iElapse);
         }
 
         public virtual System.Boolean DICOMDisplayAllFrameStartFrom(System.Int16 iStartFrameIndex, System.Int32 iElapse)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DICOMDisplayAllFrameStartFrom", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.DICOMDisplayAllFrameStartFrom(iStartFrameIndex, iElapse);
-            return ret;
+            return ocx.DICOMDisplayAllFrameStartFrom(iStartFrameIndex, iElapse);
         }
 
         public virtual System.Boolean DICOMDisplayFrame(System.Int16 iFrameIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DICOMDisplayFrame", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.DICOMDisplayFrame(iFrameIndex);
-            return ret;
+            return ocx.DICOMDisplayFrame(iFrameIndex);
         }
 
         public virtual System.Int32 DICOMGetTagsCount()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DICOMGetTagsCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = ocx.DICOMGetTagsCount();
-            return ret;
+            return ocx.DICOMGetTagsCount();
         }
 
         public virtual System.String DICOMGetTagsName(System.Int32 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DICOMGetTagsName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = ocx.DICOMGetTagsName(iIndex);
-            return ret;
+            return ocx.DICOMGetTagsName(iIndex);
         }
 
         public virtual System.Int32 DICOMGetTagsSubItemCount(System.Int32 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DICOMGetTagsSubItemCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = ocx.DICOMGetTagsSubItemCount(iIndex);
-            return ret;
+            return ocx.DICOMGetTagsSubItemCount(iIndex);
         }
 
         public virtual System.String DICOMGetTagsSubItemName(System.Int32 iIndex, System.Int32 iSubItemIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DICOMGetTagsSubItemName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = ocx.DICOMGetTagsSubItemName(iIndex, iSubItemIndex);
-            return ret;
+            return ocx.DICOMGetTagsSubItemName(iIndex, iSubItemIndex);
         }
 
         public virtual System.String DICOMGetTagsSubItemValue(System.Int32 iIndex, System.Int32 iSubItemIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DICOMGetTagsSubItemValue", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = ocx.DICOMGetTagsSubItemValue(iIndex, iSubItemIndex);
-            return ret;
+            return ocx.DICOMGetTagsSubItemValue(iIndex, iSubItemIndex);
         }
 
         public virtual System.Int16 DICOMGetTotalPage()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DICOMGetTotalPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.DICOMGetTotalPage();
-            return ret;
+            return ocx.DICOMGetTotalPage();
         }
 
         public virtual System.Boolean DICOMLoadImage(System.String strFileName)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("DICOMLoadImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.DICOMLoadImage(strFileName);
-            return ret;
+            return ocx.DICOMLoadImage(strFileName);
         }
 
         public virtual void OCR2SearchablePDFStop()
@@ -2663,36 +2570,31 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 PSDGetLayerCount()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PSDGetLayerCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PSDGetLayerCount();
-            return ret;
+            return ocx.PSDGetLayerCount();
         }
 
         public virtual System.Int16 BarCodeReadFullPage()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BarCodeReadFullPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.BarCodeReadFullPage();
-            return ret;
+            return ocx.BarCodeReadFullPage();
         }
 
         public virtual System.String BarCodeGetValue(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BarCodeGetValue", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = ocx.BarCodeGetValue(iIndex);
-            return ret;
+            return ocx.BarCodeGetValue(iIndex);
         }
 
         public virtual System.Int16 BarCodeReadByZone(System.Int32 iLeft, System.Int32 iTop, System.Int32 iWidth, System.Int32 iHeight)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BarCodeReadByZone", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.BarCodeReadByZone(iLeft, iTop, iWidth, iHeight);
-            return ret;
+            return ocx.BarCodeReadByZone(iLeft, iTop, iWidth, iHeight);
         }
 
         public virtual System.Int16 BarCodeGetScore(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BarCodeGetScore", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.BarCodeGetScore(iIndex);
-            return ret;
+            return ocx.BarCodeGetScore(iIndex);
         }
 
         public virtual void ClearRotateMultiPageOnly()
@@ -2716,15 +2618,13 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 TIFGetCompressionInfo(System.String strSourceTIF)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("TIFGetCompressionInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.TIFGetCompressionInfo(strSourceTIF);
-            return ret;
+            return ocx.TIFGetCompressionInfo(strSourceTIF);
         }
 
         public virtual System.Int16 TIFMergeMultiFiles(System.String strTIFFFileList, System.String strOutputTIFFile, System.String strDelimit)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("TIFMergeMultiFiles", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.TIFMergeMultiFiles(strTIFFFileList, strOutputTIFFile, strDelimit);
-            return ret;
+            return ocx.TIFMergeMultiFiles(strTIFFFileList, strOutputTIFFile, strDelimit);
         }
 
         public virtual void RotateAt(System.Double iAngle, System.Int16 iBgRedColor, System.Int16 iBgGreenColor, System.Int16 iBgBlueColor)
@@ -2736,8 +2636,7 @@ namespace AxSCRIBBLELib
         public virtual System.Boolean TIFExportPages(System.String strSourceTIF, System.Int16 iStartPage, System.Int16 iEndPage, System.String strOutputDir)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("TIFExportPages", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.TIFExportPages(strSourceTIF, iStartPage, iEndPage, strOutputDir);
-            return ret;
+            return ocx.TIFExportPages(strSourceTIF, iStartPage, iEndPage, strOutputDir);
         }
 
         public virtual void ClearDrawArc()
@@ -2869,85 +2768,73 @@ namespace AxSCRIBBLELib
         public virtual System.Int32 OCRGetRecognizedCharBottom(System.Int32 iCharIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharBottom", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = ocx.OCRGetRecognizedCharBottom(iCharIndex);
-            return ret;
+            return ocx.OCRGetRecognizedCharBottom(iCharIndex);
         }
 
         public virtual System.Int32 OCRGetRecognizedCharCode(System.Int32 iCharIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharCode", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = ocx.OCRGetRecognizedCharCode(iCharIndex);
-            return ret;
+            return ocx.OCRGetRecognizedCharCode(iCharIndex);
         }
 
         public virtual System.Int32 OCRGetRecognizedCharConfidence(System.Int32 iCharIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharConfidence", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = ocx.OCRGetRecognizedCharConfidence(iCharIndex);
-            return ret;
+            return ocx.OCRGetRecognizedCharConfidence(iCharIndex);
         }
 
         public virtual System.Int32 OCRGetRecognizedCharCount()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = ocx.OCRGetRecognizedCharCount();
-            return ret;
+            return ocx.OCRGetRecognizedCharCount();
         }
 
         public virtual System.Int32 OCRGetRecognizedCharLeft(System.Int32 iCharIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharLeft", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = ocx.OCRGetRecognizedCharLeft(iCharIndex);
-            return ret;
+            return ocx.OCRGetRecognizedCharLeft(iCharIndex);
         }
 
         public virtual System.Int32 OCRGetRecognizedCharLine(System.Int32 iCharIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharLine", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = ocx.OCRGetRecognizedCharLine(iCharIndex);
-            return ret;
+            return ocx.OCRGetRecognizedCharLine(iCharIndex);
         }
 
         public virtual System.Int32 OCRGetRecognizedCharRight(System.Int32 iCharIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharRight", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = ocx.OCRGetRecognizedCharRight(iCharIndex);
-            return ret;
+            return ocx.OCRGetRecognizedCharRight(iCharIndex);
         }
 
         public virtual System.Int32 OCRGetRecognizedCharSpaces(System.Int32 iCharIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharSpaces", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = ocx.OCRGetRecognizedCharSpaces(iCharIndex);
-            return ret;
+            return ocx.OCRGetRecognizedCharSpaces(iCharIndex);
         }
 
         public virtual System.Int32 OCRGetRecognizedCharTop(System.Int32 iCharIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedCharTop", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = ocx.OCRGetRecognizedCharTop(iCharIndex);
-            return ret;
+            return ocx.OCRGetRecognizedCharTop(iCharIndex);
         }
 
         public virtual System.String OCRGetRecognizedText()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCRGetRecognizedText", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = ocx.OCRGetRecognizedText();
-            return ret;
+            return ocx.OCRGetRecognizedText();
         }
 
         public virtual System.Boolean OCRIsRecognizing()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCRIsRecognizing", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.OCRIsRecognizing();
-            return ret;
+            return ocx.OCRIsRecognizing();
         }
 
         public virtual System.Boolean OCRSaveRecognizedText(System.String strTextFile)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCRSaveRecognizedText", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.OCRSaveRecognizedText(strTextFile);
-            return ret;
+            return ocx.OCRSaveRecognizedText(strTextFile);
         }
 
         public virtual void OCRSetRect(System.Int32 iLeft, System.Int32 iTop, System.Int32 iWidth, System.Int32 iHeight)
@@ -2959,8 +2846,7 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 OCRStartScan(System.Int16 iDictionaryType, System.String strDictionaryPath)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCRStartScan", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.OCRStartScan(iDictionaryType, strDictionaryPath);
-            return ret;
+            return ocx.OCRStartScan(iDictionaryType, strDictionaryPath);
         }
 
         public virtual void OCRStopScan()
@@ -2978,15 +2864,13 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 OCR2SearchableMultipagePDF(System.String strPDFFile, System.Int16 iDictionaryType, System.String strDictionaryPath)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCR2SearchableMultipagePDF", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.OCR2SearchableMultipagePDF(strPDFFile, iDictionaryType, strDictionaryPath);
-            return ret;
+            return ocx.OCR2SearchableMultipagePDF(strPDFFile, iDictionaryType, strDictionaryPath);
         }
 
         public virtual System.Int16 OCR2SearchablePDF(System.String strPDFFile, System.Int16 iDictionaryType, System.String strDictionaryPath)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("OCR2SearchablePDF", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.OCR2SearchablePDF(strPDFFile, iDictionaryType, strDictionaryPath);
-            return ret;
+            return ocx.OCR2SearchablePDF(strPDFFile, iDictionaryType, strDictionaryPath);
         }
 
         public virtual void ConvertTo16bppRGB565()
@@ -3040,8 +2924,7 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 ExportTIF(System.String strInputFile, System.String strOutputFile, System.String strFileType, System.Int16 iPageNo, System.Int16 iBpp)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ExportTIF", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.ExportTIF(strInputFile, strOutputFile, strFileType, iPageNo, iBpp);
-            return ret;
+            return ocx.ExportTIF(strInputFile, strOutputFile, strFileType, iPageNo, iBpp);
         }
 
         public virtual void Median(System.Int16 iSize)
@@ -3071,8 +2954,7 @@ namespace AxSCRIBBLELib
         public virtual System.String BarCodeGetType(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BarCodeGetType", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = ocx.BarCodeGetType(iIndex);
-            return ret;
+            return ocx.BarCodeGetType(iIndex);
         }
 
         public virtual void Diffuse(System.Int16 iValue)
@@ -3138,22 +3020,19 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 CreateThumbnail(System.String strFileName, System.String strFileType, System.Int16 iThumbnailWidth, System.Int16 iThumbnailHeight, System.UInt32 clrBackColor)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("CreateThumbnail", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.CreateThumbnail(strFileName, strFileType, iThumbnailWidth, iThumbnailHeight, clrBackColor);
-            return ret;
+            return ocx.CreateThumbnail(strFileName, strFileType, iThumbnailWidth, iThumbnailHeight, clrBackColor);
         }
 
         public virtual System.Boolean LoadFromStream(System.Object pStream)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("LoadFromStream", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.LoadFromStream(pStream);
-            return ret;
+            return ocx.LoadFromStream(pStream);
         }
 
         public virtual System.Boolean LoadImageFromURL(System.String strURL, System.Int16 iPageNo)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("LoadImageFromURL", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.LoadImageFromURL(strURL, iPageNo);
-            return ret;
+            return ocx.LoadImageFromURL(strURL, iPageNo);
         }
 
         public virtual void ZoomIn()
@@ -3177,64 +3056,55 @@ namespace AxSCRIBBLELib
         public virtual System.Boolean Crop()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Crop", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.Crop();
-            return ret;
+            return ocx.Crop();
         }
 
         public virtual System.Int16 Crop2ImageFile(System.String strFileName, System.String strFileType)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Crop2ImageFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.Crop2ImageFile(strFileName, strFileType);
-            return ret;
+            return ocx.Crop2ImageFile(strFileName, strFileType);
         }
 
         public virtual System.Int32 Crop2HBITMAP()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Crop2HBITMAP", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = ocx.Crop2HBITMAP();
-            return ret;
+            return ocx.Crop2HBITMAP();
         }
 
         public virtual System.Boolean Crop2Clipboard()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Crop2Clipboard", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.Crop2Clipboard();
-            return ret;
+            return ocx.Crop2Clipboard();
         }
 
         public virtual System.Boolean TIFDeletePage(System.String strFileName, System.Int16 iPageNo)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("TIFDeletePage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.TIFDeletePage(strFileName, iPageNo);
-            return ret;
+            return ocx.TIFDeletePage(strFileName, iPageNo);
         }
 
         public virtual System.Boolean TIFMerge(System.String strTIFFile1, System.String strTIFFile2, System.String strOutputTIFFile)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("TIFMerge", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.TIFMerge(strTIFFile1, strTIFFile2, strOutputTIFFile);
-            return ret;
+            return ocx.TIFMerge(strTIFFile1, strTIFFile2, strOutputTIFFile);
         }
 
         public virtual System.Boolean TIFSplit(System.String strSourceTIFFile, System.Int16 iStartFromPageNo, System.String strOutputTIFFile1, System.String strOutputTIFFile2)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("TIFSplit", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.TIFSplit(strSourceTIFFile, iStartFromPageNo, strOutputTIFFile1, strOutputTIFFile2);
-            return ret;
+            return ocx.TIFSplit(strSourceTIFFile, iStartFromPageNo, strOutputTIFFile1, strOutputTIFFile2);
         }
 
         public virtual System.Boolean TIFAddPage(System.String strSourceTIFFile, System.Int16 iInsertAtPageNo, System.String strAppendTIFFile)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("TIFAddPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.TIFAddPage(strSourceTIFFile, iInsertAtPageNo, strAppendTIFFile);
-            return ret;
+            return ocx.TIFAddPage(strSourceTIFFile, iInsertAtPageNo, strAppendTIFFile);
         }
 
         public virtual System.Boolean TIFSwap(System.String strSourceTIFFile, System.Int16 iPage1, System.Int16 iPage2)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("TIFSwap", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.TIFSwap(strSourceTIFFile, iPage1, iPage2);
-            return ret;
+            return ocx.TIFSwap(strSourceTIFFile, iPage1, iPage2);
         }
 
         public virtual void ResetDefaultImage(System.Boolean bReDraw)
@@ -3246,8 +3116,7 @@ namespace AxSCRIBBLELib
         public virtual System.Boolean BackupCurrentImage()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("BackupCurrentImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.BackupCurrentImage();
-            return ret;
+            return ocx.BackupCurrentImage();
         }
 
         public virtual void ClearSelectionRect()
@@ -3265,43 +3134,37 @@ namespace AxSCRIBBLELib
         public virtual System.Boolean LoadFromByteArray(System.Object pBuffer)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("LoadFromByteArray", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.LoadFromByteArray(pBuffer);
-            return ret;
+            return ocx.LoadFromByteArray(pBuffer);
         }
 
         public virtual System.Double GetScaleX()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetScaleX", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Double ret = ocx.GetScaleX();
-            return ret;
+            return ocx.GetScaleX();
         }
 
         public virtual System.Double GetScaleY()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetScaleY", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Double ret = ocx.GetScaleY();
-            return ret;
+            return ocx.GetScaleY();
         }
 
         public virtual System.Int16 GetTIFCount()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetTIFCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetTIFCount();
-            return ret;
+            return ocx.GetTIFCount();
         }
 
         public virtual System.String GetTIFFileName(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetTIFFileName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = ocx.GetTIFFileName(iIndex);
-            return ret;
+            return ocx.GetTIFFileName(iIndex);
         }
 
         public virtual System.Boolean RemoveTIF(System.Int16 iIndex)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("RemoveTIF", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.RemoveTIF(iIndex);
-            return ret;
+            return ocx.RemoveTIF(iIndex);
         }
 
         public virtual void RemoveAllTIF()
@@ -3313,8 +3176,7 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 Image2PDF(System.String strSourceFile, System.String strPDFFile)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Image2PDF", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.Image2PDF(strSourceFile, strPDFFile);
-            return ret;
+            return ocx.Image2PDF(strSourceFile, strPDFFile);
         }
 
         public virtual void Rotate270()
@@ -3332,8 +3194,7 @@ namespace AxSCRIBBLELib
         public virtual System.Boolean PasteFromClipboard()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PasteFromClipboard", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.PasteFromClipboard();
-            return ret;
+            return ocx.PasteFromClipboard();
         }
 
         public virtual void SetHashBrushValue(System.Int16 iBrushStyle, System.UInt32 clrForeColor, System.UInt32 clrBackColor)
@@ -3363,22 +3224,19 @@ namespace AxSCRIBBLELib
         public virtual System.Boolean ReadBinary(System.Object pField)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ReadBinary", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.ReadBinary(pField);
-            return ret;
+            return ocx.ReadBinary(pField);
         }
 
         public virtual System.Boolean WriteBinary(System.Object pField)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("WriteBinary", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.WriteBinary(pField);
-            return ret;
+            return ocx.WriteBinary(pField);
         }
 
         public virtual void ImportFromPictureBox(System.Drawing.Image pic)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("ImportFromPictureBox", AxHost.ActiveXInvokeKind.MethodInvoke);
-            stdole.StdPicture picCovert = (stdole.StdPicture)AxHost.GetIPictureFromPicture(pic);
-            ocx.ImportFromPictureBox(picCovert);
+            ocx.ImportFromPictureBox((stdole.StdPicture)AxHost.GetIPictureFromPicture(pic));
         }
 
         public virtual void AddBorder(System.Int16 iBorderWidth, System.UInt32 clrBorder)
@@ -3402,22 +3260,19 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 GetExifTagsCount()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetExifTagsCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetExifTagsCount();
-            return ret;
+            return ocx.GetExifTagsCount();
         }
 
         public virtual System.String GetExifTagsName(System.Int16 index)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetExifTagsName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = ocx.GetExifTagsName(index);
-            return ret;
+            return ocx.GetExifTagsName(index);
         }
 
         public virtual System.String GetExifTagsValue(System.Int16 index)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetExifTagsValue", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.String ret = ocx.GetExifTagsValue(index);
-            return ret;
+            return ocx.GetExifTagsValue(index);
         }
 
         public virtual void InvertColor()
@@ -3429,8 +3284,7 @@ namespace AxSCRIBBLELib
         public virtual System.Boolean SetExifStringValue(System.String strTagName, System.String strValue)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("SetExifStringValue", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.SetExifStringValue(strTagName, strValue);
-            return ret;
+            return ocx.SetExifStringValue(strTagName, strValue);
         }
 
         public virtual void Brightness(System.Int16 iRed, System.Int16 iGreen, System.Int16 iBlue)
@@ -3496,22 +3350,19 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 Save(System.String strFileName, System.String strFileType)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Save", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.Save(strFileName, strFileType);
-            return ret;
+            return ocx.Save(strFileName, strFileType);
         }
 
         public virtual System.Int16 GetHorzScrollBarPos()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetHorzScrollBarPos", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetHorzScrollBarPos();
-            return ret;
+            return ocx.GetHorzScrollBarPos();
         }
 
         public virtual System.Int16 GetVertScrollBarPos()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetVertScrollBarPos", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetVertScrollBarPos();
-            return ret;
+            return ocx.GetVertScrollBarPos();
         }
 
         public virtual void SetScrollBarPos(System.Int16 x, System.Int16 y)
@@ -3523,8 +3374,7 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 PrintImage(System.Boolean bShow)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PrintImage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PrintImage(bShow);
-            return ret;
+            return ocx.PrintImage(bShow);
         }
 
         public virtual void SetBackgroundColor(System.UInt32 bgColor)
@@ -3542,22 +3392,19 @@ namespace AxSCRIBBLELib
         public virtual System.Int16 LoadMultiPage(System.String strFileName, System.Int16 iPage)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("LoadMultiPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.LoadMultiPage(strFileName, iPage);
-            return ret;
+            return ocx.LoadMultiPage(strFileName, iPage);
         }
 
         public virtual System.Int16 GetTotalPage()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetTotalPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.GetTotalPage();
-            return ret;
+            return ocx.GetTotalPage();
         }
 
         public virtual System.Int16 SaveBySize(System.String strFileName, System.String strFileType, System.Int16 iUserWidth, System.Int16 iUserHeight)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("SaveBySize", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.SaveBySize(strFileName, strFileType, iUserWidth, iUserHeight);
-            return ret;
+            return ocx.SaveBySize(strFileName, strFileType, iUserWidth, iUserHeight);
         }
 
         public virtual void Rotate180()
@@ -3569,43 +3416,37 @@ namespace AxSCRIBBLELib
         public virtual System.Drawing.Image Copy2PictureBox()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Copy2PictureBox", AxHost.ActiveXInvokeKind.MethodInvoke);
-            stdole.StdPicture ret = ocx.Copy2PictureBox();
-            return AxHost.GetPictureFromIPicture(ret);
+            return AxHost.GetPictureFromIPicture(ocx.Copy2PictureBox());
         }
 
         public virtual System.Int32 Copy2HBITMAP()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Copy2HBITMAP", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int32 ret = ocx.Copy2HBITMAP();
-            return ret;
+            return ocx.Copy2HBITMAP();
         }
 
         public virtual System.Boolean Copy2Clipboard()
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("Copy2Clipboard", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.Copy2Clipboard();
-            return ret;
+            return ocx.Copy2Clipboard();
         }
 
         public virtual System.Int16 PrintImage2Printer(System.String strPrintName)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("PrintImage2Printer", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Int16 ret = ocx.PrintImage2Printer(strPrintName);
-            return ret;
+            return ocx.PrintImage2Printer(strPrintName);
         }
 
         public virtual System.Boolean AddTIF(System.String strFileName)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("AddTIF", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.AddTIF(strFileName);
-            return ret;
+            return ocx.AddTIF(strFileName);
         }
 
         public virtual System.Boolean SaveTIF(System.String strFileName)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("SaveTIF", AxHost.ActiveXInvokeKind.MethodInvoke);
-            System.Boolean ret = ocx.SaveTIF(strFileName);
-            return ret;
+            return ocx.SaveTIF(strFileName);
         }
 
         #endregion

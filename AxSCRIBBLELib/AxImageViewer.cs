@@ -14,13 +14,13 @@ namespace AxSCRIBBLELib
         private SCRIBBLELib._DImageViewer ocx;
 
         /// <summary>
-        /// Part 1) Declare an event multicaster.
+        /// Declare an event multicaster.
         /// </summary>
         private AxImageViewerEventMulticaster eventMulticaster;
 
         /// <summary>
-        /// Part 2) Declare a ConnectionPointCookie and helper 
-        ///         variable for the connection point interface.
+        /// Declare a ConnectionPointCookie and helper
+        /// variable for the connection point interface.
         /// </summary>
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
@@ -33,11 +33,11 @@ namespace AxSCRIBBLELib
         /// </summary>
         protected override void CreateSink()
         {
-            // Part 3) Create the event multicaster.
+            // Create the event multicaster.
             try
             {
                 eventMulticaster = new AxImageViewerEventMulticaster(this);
-                // Part 4) Create a new ConnectionPointCookie, specifying the
+                // Create a new ConnectionPointCookie, specifying the
                 // incoming call interface that the object must raise events on.
                 cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(
                     ocx, eventMulticaster, typeof(SCRIBBLELib._DImageViewerEvents));
@@ -52,7 +52,7 @@ namespace AxSCRIBBLELib
         /// </summary>
         protected override void DetachSink() 
         {
-            // Part 5) Call the Disconnect method. 
+            // Call the Disconnect method.
             try
             {
                 cookie.Disconnect();
@@ -69,7 +69,7 @@ namespace AxSCRIBBLELib
         {
             try
             {
-                // Part 6) Create the OCX object.
+                // Create the OCX object.
                 ocx = (SCRIBBLELib._DImageViewer)GetOcx();
             }
             catch (System.Exception)
@@ -79,8 +79,8 @@ namespace AxSCRIBBLELib
 
         #region Wrapper Events
         
-        // Part 7) Wrap a .NET event around the event multicaster of the 
-        //         object's outgoing call interface.
+        // Wrap a .NET event around the event multicaster of the
+        // object's outgoing call interface.
         public event System.EventHandler ClickEvent
         {
             add
@@ -311,9 +311,9 @@ namespace AxSCRIBBLELib
         
         #endregion
     
-        // Part 8) Raise a .NET event when an event is fired.
-        //         Define event handlers for the incoming 
-        //         call interface.  
+        // Raise a .NET event when an event is fired.
+        // Define event handlers for the incoming
+        // call interface.
 
         // event declaration
         private System.EventHandler ClickEventHandler;
@@ -450,8 +450,8 @@ namespace AxSCRIBBLELib
     
     #region Implementations
 
-        // Part 9) Create wrapper properties for properties that 
-        //         are pass-through or names differ. 
+        // Create wrapper properties for properties that
+        // are pass-through or names differ.
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(1)]
         public virtual System.String FileName

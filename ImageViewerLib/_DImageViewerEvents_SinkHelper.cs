@@ -97,15 +97,15 @@ namespace ImageViewerLib {
             }
         }
         
-        public void SelectionRectDrawn(int x1, int y1, int x2, int y2) {
+        public void SelectionRectDrawn(int left, int top, int width, int height) {
             if ((this.m_SelectionRectDrawnDelegate != null)) {
-                this.m_SelectionRectDrawnDelegate(x1, y1, x2, y2);
+                this.m_SelectionRectDrawnDelegate(left, top, width, height);
             }
         }
         
-        public void OnMouseWheel(bool state1, bool state2, bool state3, bool state4, bool state5, short wheelDelta, short x, short y) {
+        public void OnMouseWheel(bool controlDown, bool leftButtonDown, bool middleButtonDown, bool rightButtonDown, bool shiftDown, short wheelDelta, short x, short y) {
             if ((this.m_OnMouseWheelDelegate != null)) {
-                this.m_OnMouseWheelDelegate(state1, state2, state3, state4, state5, wheelDelta, x, y);
+                this.m_OnMouseWheelDelegate(controlDown, leftButtonDown, middleButtonDown, rightButtonDown, shiftDown, wheelDelta, x, y);
             }
         }
         

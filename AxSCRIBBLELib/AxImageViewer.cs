@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Runtime.InteropServices;
 using AxSCRIBBLELib;
 

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
-using AxSCRIBBLELib;
 
 namespace AxSCRIBBLELib
 {
